@@ -6,7 +6,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
     /// <summary>
     /// COMMENT评价表
     /// </summary>
-    public abstract class COMMENT : global::SuperMap.RealEstate.ServiceModel.BusinessModelLogging<global::SuperMap.RealEstate.Coop.Merchant.Model.COMMENT, global::ServiceClient,
+    public abstract class COMMENT : global::SuperMap.RealEstate.ServiceModel.BusinessModelLogging<global::SuperMap.RealEstate.Coop.Merchant.Model.COMMENT, global::SuperMap.RealEstate.Coop.Merchant.References.ServiceClient,
         global::SuperMap.RealEstate.Coop.Merchant.Interface.TableSchema_COMMENT>, global::SuperMap.RealEstate.Coop.Merchant.Interface.ICOMMENT
     {
         public COMMENT()
@@ -43,9 +43,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
         /// <summary>
         /// 使用证书方式通讯时创建新的接口通道
         /// </summary>
-        protected override global::ServiceClient CreateServerClientWithCertficate()
+        protected override global::SuperMap.RealEstate.Coop.Merchant.References.ServiceClient CreateServerClientWithCertficate()
         {
-            global::ServiceClient client = new global::ServiceClient();
+            global::SuperMap.RealEstate.Coop.Merchant.References.ServiceClient client = new global::SuperMap.RealEstate.Coop.Merchant.References.ServiceClient();
             client.ClientCredentials.ClientCertificate.Certificate = global::SuperMap.RealEstate.NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
             client.Endpoint.Address = global::SuperMap.RealEstate.NetworkDeployed.NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
             return client;

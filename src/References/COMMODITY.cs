@@ -6,7 +6,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
     /// <summary>
     /// COMMODITY商品表
     /// </summary>
-    public abstract class COMMODITY : global::SuperMap.RealEstate.ServiceModel.BusinessModelLogging<global::SuperMap.RealEstate.Coop.Merchant.Model.COMMODITY, global::ServiceClient,
+    public abstract class COMMODITY : global::SuperMap.RealEstate.ServiceModel.BusinessModelLogging<global::SuperMap.RealEstate.Coop.Merchant.Model.COMMODITY, global::SuperMap.RealEstate.Coop.Merchant.References.ServiceClient,
         global::SuperMap.RealEstate.Coop.Merchant.Interface.TableSchema_COMMODITY>, global::SuperMap.RealEstate.Coop.Merchant.Interface.ICOMMODITY
     {
         public COMMODITY()
@@ -43,9 +43,9 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
         /// <summary>
         /// 使用证书方式通讯时创建新的接口通道
         /// </summary>
-        protected override global::ServiceClient CreateServerClientWithCertficate()
+        protected override global::SuperMap.RealEstate.Coop.Merchant.References.ServiceClient CreateServerClientWithCertficate()
         {
-            global::ServiceClient client = new global::ServiceClient();
+            global::SuperMap.RealEstate.Coop.Merchant.References.ServiceClient client = new global::SuperMap.RealEstate.Coop.Merchant.References.ServiceClient();
             client.ClientCredentials.ClientCertificate.Certificate = global::SuperMap.RealEstate.NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
             client.Endpoint.Address = global::SuperMap.RealEstate.NetworkDeployed.NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
             return client;

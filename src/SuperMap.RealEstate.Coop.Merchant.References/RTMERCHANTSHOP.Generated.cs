@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.DataAccess;
-using SuperMap.RealEstate.Exceptions;
 using SuperMap.RealEstate.Coop.Merchant.Model;
 
 namespace SuperMap.RealEstate.Coop.Merchant.References

@@ -9,7 +9,6 @@ using System.ServiceModel;
 using SuperMap.RealEstate.Coop.Merchant.Model;
 using SuperMap.RealEstate.Coop.Merchant.Interface;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.BusinessLogic;
 using SuperMap.RealEstate.NetworkDeployed;
 
 namespace SuperMap.RealEstate.Coop.Merchant.References

@@ -7,7 +7,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
     /// <summary>
     /// Represents the Supplier
     /// </summary>
-    public abstract partial class SUPPLIER : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.Coop.Merchant.Model.SUPPLIER, SuperMap.RealEstate.Coop.Merchant.References.SUPPLIER.ServiceClient, SuperMap.RealEstate.Coop.Merchant.Interface.TableSchema_SUPPLIER>, SuperMap.RealEstate.Coop.Merchant.Interface.ISUPPLIER
+    public abstract partial class SUPPLIER : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.Coop.Merchant.Model.SUPPLIER, SuperMap.RealEstate.Coop.Merchant.References.ServiceClient, SuperMap.RealEstate.Coop.Merchant.Interface.TableSchema_SUPPLIER>, SuperMap.RealEstate.Coop.Merchant.Interface.ISUPPLIER
     {
         public SUPPLIER() { }
 

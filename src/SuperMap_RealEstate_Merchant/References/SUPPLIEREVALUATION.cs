@@ -7,7 +7,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
     /// <summary>
     /// Represents the SupplierEvaluation
     /// </summary>
-    public abstract partial class SUPPLIEREVALUATION : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.Coop.Merchant.Model.SUPPLIEREVALUATION, SuperMap.RealEstate.Coop.Merchant.References.SUPPLIEREVALUATION.ServiceClient, SuperMap.RealEstate.Coop.Merchant.Interface.TableSchema_SUPPLIEREVALUATION>, SuperMap.RealEstate.Coop.Merchant.Interface.ISUPPLIEREVALUATION
+    public abstract partial class SUPPLIEREVALUATION : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.Coop.Merchant.Model.SUPPLIEREVALUATION, SuperMap.RealEstate.Coop.Merchant.References.ServiceClient, SuperMap.RealEstate.Coop.Merchant.Interface.TableSchema_SUPPLIEREVALUATION>, SuperMap.RealEstate.Coop.Merchant.Interface.ISUPPLIEREVALUATION
     {
         public SUPPLIEREVALUATION() { }
 

@@ -7,7 +7,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
     /// <summary>
     /// Represents the SupplierEvaluationInfo
     /// </summary>
-    public abstract partial class SUPPLIEREVALUATIONINFO : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.Coop.Merchant.Model.SUPPLIEREVALUATIONINFO, SuperMap.RealEstate.Coop.Merchant.References.SUPPLIEREVALUATIONINFO.ServiceClient, SuperMap.RealEstate.Coop.Merchant.Interface.TableSchema_SUPPLIEREVALUATIONINFO>, SuperMap.RealEstate.Coop.Merchant.Interface.ISUPPLIEREVALUATIONINFO
+    public abstract partial class SUPPLIEREVALUATIONINFO : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.Coop.Merchant.Model.SUPPLIEREVALUATIONINFO, SuperMap.RealEstate.Coop.Merchant.References.ServiceClient, SuperMap.RealEstate.Coop.Merchant.Interface.TableSchema_SUPPLIEREVALUATIONINFO>, SuperMap.RealEstate.Coop.Merchant.Interface.ISUPPLIEREVALUATIONINFO
     {
         public SUPPLIEREVALUATIONINFO() { }
 

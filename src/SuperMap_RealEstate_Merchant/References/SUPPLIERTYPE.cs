@@ -4,7 +4,7 @@ using SuperMap.RealEstate;
 using SuperMap.RealEstate.Coop.Merchant.Model;
 namespace SuperMap.RealEstate.Coop.Merchant.References
 {
-    public abstract partial class SUPPLIERTYPE : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.Coop.Merchant.Model.SUPPLIERTYPE, SuperMap.RealEstate.Coop.Merchant.References.SUPPLIERTYPE.ServiceClient, SuperMap.RealEstate.Coop.Merchant.Interface.TableSchema_SUPPLIERTYPE>, SuperMap.RealEstate.Coop.Merchant.Interface.ISUPPLIERTYPE
+    public abstract partial class SUPPLIERTYPE : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.Coop.Merchant.Model.SUPPLIERTYPE, SuperMap.RealEstate.Coop.Merchant.References.ServiceClient, SuperMap.RealEstate.Coop.Merchant.Interface.TableSchema_SUPPLIERTYPE>, SuperMap.RealEstate.Coop.Merchant.Interface.ISUPPLIERTYPE
     {
         public SUPPLIERTYPE() { }
 

@@ -7,7 +7,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
     /// <summary>
     /// Represents the SUPPLIER_MERCHANT
     /// </summary>
-    public abstract partial class SUPPLIER_MERCHANT : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.Coop.Merchant.Model.SUPPLIER_MERCHANT, SuperMap.RealEstate.Coop.Merchant.References.SUPPLIER_MERCHANT.ServiceClient, SuperMap.RealEstate.Coop.Merchant.Interface.TableSchema_SUPPLIER_MERCHANT>, SuperMap.RealEstate.Coop.Merchant.Interface.ISUPPLIER_MERCHANT
+    public abstract partial class SUPPLIER_MERCHANT : SuperMap.RealEstate.ServiceModel.BusinessModelLogging<SuperMap.RealEstate.Coop.Merchant.Model.SUPPLIER_MERCHANT, SuperMap.RealEstate.Coop.Merchant.References.ServiceClient, SuperMap.RealEstate.Coop.Merchant.Interface.TableSchema_SUPPLIER_MERCHANT>, SuperMap.RealEstate.Coop.Merchant.Interface.ISUPPLIER_MERCHANT
     {
         public SUPPLIER_MERCHANT() { }
 

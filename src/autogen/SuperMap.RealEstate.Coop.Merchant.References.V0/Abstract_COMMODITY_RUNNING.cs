@@ -289,13 +289,19 @@ namespace SuperMap.RealEstate.Coop.Merchant.References {
 		/// 品牌表ID
         /// <para>所属表: COMMODITY_RUNNING</para>
 		/// </summary>
-        public int? BRAND_ID { get; set; }
+		public int? BRAND_ID {
+            get { return this.PropertyObject.BRAND_ID; }
+            set { this.PropertyObject.BRAND_ID = value;}
+        }
 
 		/// <summary>
 		/// 品牌名称
         /// <para>所属表: COMMODITY_RUNNING</para>
 		/// </summary>
-        public string BRAND_NAME { get; set; }
+		public string BRAND_NAME {
+            get { return this.PropertyObject.BRAND_NAME; }
+            set { this.PropertyObject.BRAND_NAME = value;}
+        }
 
 		/// <summary>
 		/// 商品状态

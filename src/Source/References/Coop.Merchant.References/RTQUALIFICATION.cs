@@ -4,9 +4,7 @@ using System.Data.SqlTypes;
 using SuperMap.RealEstate;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.NetworkDeployed;
-using SuperMap.RealEstate.BusinessLogic;
 using SuperMap.RealEstate.Coop.Merchant.Interface;
-using SuperMap.RealEstate.Coop.Merchant.References.Service;
 namespace SuperMap.RealEstate.Coop.Merchant.References
 {
 	/// <summary>

@@ -5,7 +5,6 @@ using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.Coop.Merchant.Interface;
 using SuperMap.RealEstate.Coop.Merchant.Model;
-using SuperMap.RealEstate.Logging;
 
 namespace SuperMap.RealEstate.Coop.Merchant.References
 {
