@@ -1,0 +1,150 @@
+// Stand-in for the Coop.Merchant WCF service, which can't be had here: IService over PostgreSQL (Npgsql),
+// one instance and one database connection a session.
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
+using Npgsql;
+using SuperMap.RealEstate.Data;
+using SuperMap.RealEstate.ServiceModel;
+using SuperMap.RealEstate.ServiceModel.Logging;
+using IService = SuperMap.RealEstate.Coop.Merchant.References.IService;
+
+namespace Coop.Merchant.Service
+{
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerSession, IncludeExceptionDetailInFaults = true)]
+    public partial class MerchantService : IService, IDisposable
+    {
+        private NpgsqlConnection connection;
+
+        private static string ConnectionString
+        {
+            get { return ConfigurationManager.ConnectionStrings["CoopMerchant"].ConnectionString; }
+        }
+
+        /// <summary>Creates the tables that are missing and hosts the service on the App.config's endpoint.</summary>
+        public static ServiceHost Open()
+        {
+            using (var setup = new NpgsqlConnection(ConnectionString))
+            {
+                setup.Open();
+                Table.CreateAll(setup);
+            }
+            var host = new ServiceHost(typeof(MerchantService));
+            host.Open();
+            return host;
+        }
+
+        private NpgsqlConnection Connection
+        {
+            get
+            {
+                if (connection == null)
+                {
+                    connection = new NpgsqlConnection(ConnectionString);
+                    connection.Open();
+                }
+                return connection;
+            }
+        }
+
+        private NpgsqlCommand Command(string sql, IEnumerable<object> values)
+        {
+            var command = new NpgsqlCommand(sql, Connection);
+            foreach (object value in values)
+                command.Parameters.AddWithValue("p" + command.Parameters.Count, value ?? DBNull.Value);
+            return command;
+        }
+
+        private static string Placeholders(int count)
+        {
+            return string.Join(", ", Enumerable.Range(0, count).Select(i => "@p" + i));
+        }
+
+        private T Insert<T>(T record, ServiceLoggingInfo loggingInfo) where T : class, new()
+        {
+            Table table = Table.Of(typeof(T));
+            string sql = "INSERT INTO " + table.Name + " (" + string.Join(", ", table.Columns.Select(column => Table.Quote(column.Name)))
+                + ") VALUES (" + Placeholders(table.Columns.Length) + ") RETURNING *";
+            using (NpgsqlCommand command = Command(sql, table.Columns.Select(column => column.GetValue(record))))
+            using (NpgsqlDataReader reader = command.ExecuteReader())
+            {
+                reader.Read();
+                return table.Read<T>(reader);
+            }
+        }
+
+        private bool Update<T>(T record, ServiceLoggingInfo loggingInfo)
+        {
+            Table table = Table.Of(typeof(T));
+            IEnumerable<string> assignments = table.Columns.Select((column, i) => Table.Quote(column.Name) + " = @p" + i);
+            string sql = "UPDATE " + table.Name + " SET " + string.Join(", ", assignments) + " WHERE " + Table.Quote(table.Key.Name) + " = @p" + table.Columns.Length;
+            IEnumerable<object> values = table.Columns.Concat(new[] { table.Key }).Select(column => column.GetValue(record));
+            using (NpgsqlCommand command = Command(sql, values))
+                return command.ExecuteNonQuery() > 0;
+        }
+
+        private void Delete<T>(int id, ServiceLoggingInfo loggingInfo)
+        {
+            Table table = Table.Of(typeof(T));
+            using (NpgsqlCommand command = Command("DELETE FROM " + table.Name + " WHERE " + Table.Quote(table.Key.Name) + " = @p0", new object[] { id }))
+                command.ExecuteNonQuery();
+        }
+
+        /// <summary>The first record equal to every parameter; null when there is none.</summary>
+        private T Search<T>(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo) where T : class, new()
+        {
+            Table table = Table.Of(typeof(T));
+            IEnumerable<string> conditions = parameters.Select((parameter, i) => Table.Quote(table.Property(parameter.Name).Name) + " = @p" + i);
+            string sql = "SELECT * FROM " + table.Name + (parameters.Length == 0 ? "" : " WHERE " + string.Join(" AND ", conditions))
+                + " ORDER BY " + Table.Quote(table.Key.Name) + " LIMIT 1";
+            using (NpgsqlCommand command = Command(sql, parameters.Select(parameter => parameter.Value)))
+            using (NpgsqlDataReader reader = command.ExecuteReader())
+                return reader.Read() ? table.Read<T>(reader) : null;
+        }
+
+        /// <summary>Ends the session: its connection is closed.</summary>
+        public void ReleaseSession()
+        {
+            Dispose();
+        }
+
+        public void Dispose()
+        {
+            if (connection != null)
+                connection.Dispose();
+            connection = null;
+        }
+
+        public void UpdateLogTransaction(ServiceLoggingInfo loggingInfo) { throw new NotImplementedException(); }
+
+        public DataSet GetLogDataInfo(string LogTransaction_KeyValue, short LogTransaction_Model, short LogTransaction_State) { throw new NotImplementedException(); }
+
+        public long GetCurrLogTransactionID() { throw new NotImplementedException(); }
+
+        public void RollBack_LogTransaction(long LogTransaction_ID) { throw new NotImplementedException(); }
+
+        public void RollBack_LogAction(long LogAction_ID) { throw new NotImplementedException(); }
+
+        public void RollBack_LogRowDetail(long LogRowDetail_ID) { throw new NotImplementedException(); }
+
+        public void InitServiceLoggingInfo() { throw new NotImplementedException(); }
+
+        public void BeginTransaction() { throw new NotImplementedException(); }
+
+        public void CommitTransaction() { throw new NotImplementedException(); }
+
+        public void RollbackTransaction() { throw new NotImplementedException(); }
+
+        public int ExecuteNonQuery(string sqlString, Dictionary<string, object> parameters) { throw new NotImplementedException(); }
+
+        public int ExecuteNonQuery1(string sqlString, Dictionary<string, object> parameters, CommandType commandtype) { throw new NotImplementedException(); }
+
+        public Dictionary<string, object> ExecuteProcedure(string sqlString, Dictionary<string, DataParameterKey> parameters) { throw new NotImplementedException(); }
+
+        public DataSet ExecuteDataSet(string sqlString, Dictionary<string, object> parameters, int startRecord, int maxRecords) { throw new NotImplementedException(); }
+    }
+}
