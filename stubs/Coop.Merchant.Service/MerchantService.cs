@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.ServiceModel;
 using Npgsql;
 using SuperMap.RealEstate.Data;
