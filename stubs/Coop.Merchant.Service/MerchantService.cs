@@ -6,6 +6,7 @@ using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.ServiceModel;
+using System.ServiceModel.Description;
 using Npgsql;
 using SuperMap.RealEstate.Data;
 using SuperMap.RealEstate.ServiceModel;
@@ -33,6 +34,9 @@ namespace Coop.Merchant.Service
                 Table.CreateAll(setup);
             }
             var host = new ServiceHost(typeof(MerchantService));
+            // One session at a time: Mono's net.tcp listener drops a connection that it takes while an
+            // ended session's channel is still listed with a closed socket, and that client waits for ever.
+            host.Description.Behaviors.Add(new ServiceThrottlingBehavior { MaxConcurrentSessions = 1 });
             host.Open();
             return host;
         }
