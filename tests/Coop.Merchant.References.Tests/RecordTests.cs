@@ -20,11 +20,11 @@ namespace Coop.Merchant.References.Tests
         private class Bank : BANK { }
 
         /// <summary>A concrete subclass of a business class, made at run time, as a caller would write it.</summary>
-        private static IBusinessModel Subclass(Type business)
+        private static Type Subclass(Type business)
         {
-            TypeBuilder type = Subclasses.DefineType(business.Name + "_" + Guid.NewGuid().ToString("N"), TypeAttributes.Public, business);
+            TypeBuilder type = Subclasses.DefineType(business.Name, TypeAttributes.Public, business);
             type.DefineDefaultConstructor(MethodAttributes.Public);
-            return (IBusinessModel)Activator.CreateInstance(type.CreateType());
+            return type.CreateType();
         }
 
         private static object ValueFor(Type type, int index)
@@ -58,7 +58,8 @@ namespace Coop.Merchant.References.Tests
                 object id = model.GetProperty(key).GetValue(inserted);
                 model.GetProperty(key).SetValue(record, id);
 
-                IBusinessModel found = Subclass(business), loaded = Subclass(business), expected = Subclass(business);
+                Type subclass = Subclass(business);
+                object found = Activator.CreateInstance(subclass), loaded = Activator.CreateInstance(subclass), expected = Activator.CreateInstance(subclass);
                 business.GetProperty(key).SetValue(found, id);
                 business.GetProperty(key).SetValue(loaded, id);
                 business.GetProperty("PropertyObject").SetValue(expected, record);
