@@ -19,6 +19,7 @@ namespace Coop.Merchant.Service
     public partial class MerchantService : IService, IDisposable
     {
         private NpgsqlConnection connection;
+        private NpgsqlTransaction transaction;
 
         private static string ConnectionString
         {
@@ -56,7 +57,7 @@ namespace Coop.Merchant.Service
 
         private NpgsqlCommand Command(string sql, IEnumerable<object> values)
         {
-            var command = new NpgsqlCommand(sql, Connection);
+            var command = new NpgsqlCommand(sql, Connection, transaction);
             foreach (object value in values)
                 command.Parameters.AddWithValue("p" + command.Parameters.Count, value ?? DBNull.Value);
             return command;
@@ -109,7 +110,7 @@ namespace Coop.Merchant.Service
                 return reader.Read() ? table.Read<T>(reader) : null;
         }
 
-        /// <summary>Ends the session: its connection is closed.</summary>
+        /// <summary>Ends the session: what its transaction left open is rolled back and its connection closed.</summary>
         public void ReleaseSession()
         {
             Dispose();
@@ -117,6 +118,7 @@ namespace Coop.Merchant.Service
 
         public void Dispose()
         {
+            EndTransaction(false);
             if (connection != null)
                 connection.Dispose();
             connection = null;
@@ -136,11 +138,33 @@ namespace Coop.Merchant.Service
 
         public void InitServiceLoggingInfo() { throw new NotImplementedException(); }
 
-        public void BeginTransaction() { throw new NotImplementedException(); }
+        /// <summary>The session's operations run in one database transaction until it is committed or rolled back.</summary>
+        public void BeginTransaction()
+        {
+            transaction = Connection.BeginTransaction();
+        }
 
-        public void CommitTransaction() { throw new NotImplementedException(); }
+        public void CommitTransaction()
+        {
+            EndTransaction(true);
+        }
 
-        public void RollbackTransaction() { throw new NotImplementedException(); }
+        public void RollbackTransaction()
+        {
+            EndTransaction(false);
+        }
+
+        private void EndTransaction(bool commit)
+        {
+            if (transaction == null)
+                return;
+            if (commit)
+                transaction.Commit();
+            else
+                transaction.Rollback();
+            transaction.Dispose();
+            transaction = null;
+        }
 
         public int ExecuteNonQuery(string sqlString, Dictionary<string, object> parameters) { throw new NotImplementedException(); }
 
