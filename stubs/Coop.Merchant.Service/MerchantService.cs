@@ -166,12 +166,53 @@ namespace Coop.Merchant.Service
             transaction = null;
         }
 
-        public int ExecuteNonQuery(string sqlString, Dictionary<string, object> parameters) { throw new NotImplementedException(); }
+        public int ExecuteNonQuery(string sqlString, Dictionary<string, object> parameters)
+        {
+            return ExecuteNonQuery1(sqlString, parameters, CommandType.Text);
+        }
 
-        public int ExecuteNonQuery1(string sqlString, Dictionary<string, object> parameters, CommandType commandtype) { throw new NotImplementedException(); }
+        /// <summary>Runs the SQL, or the stored procedure it names, with parameters by name; the number of rows affected.</summary>
+        public int ExecuteNonQuery1(string sqlString, Dictionary<string, object> parameters, CommandType commandtype)
+        {
+            using (NpgsqlCommand command = Command(sqlString, parameters, commandtype))
+                return command.ExecuteNonQuery();
+        }
 
-        public Dictionary<string, object> ExecuteProcedure(string sqlString, Dictionary<string, DataParameterKey> parameters) { throw new NotImplementedException(); }
+        /// <summary>Calls the stored procedure; the values of its Output and InputOutput parameters by name.</summary>
+        public Dictionary<string, object> ExecuteProcedure(string sqlString, Dictionary<string, DataParameterKey> parameters)
+        {
+            using (NpgsqlCommand command = Command(sqlString, parameters.ToDictionary(parameter => parameter.Key, parameter => parameter.Value.Value), CommandType.StoredProcedure))
+            {
+                foreach (KeyValuePair<string, DataParameterKey> parameter in parameters)
+                    command.Parameters[parameter.Key].Direction = parameter.Value.Direction;
+                command.ExecuteNonQuery();
+                return parameters.Where(parameter => parameter.Value.Direction == ParameterDirection.Output || parameter.Value.Direction == ParameterDirection.InputOutput)
+                    .ToDictionary(parameter => parameter.Key, parameter => Value(command.Parameters[parameter.Key].Value));
+            }
+        }
 
-        public DataSet ExecuteDataSet(string sqlString, Dictionary<string, object> parameters, int startRecord, int maxRecords) { throw new NotImplementedException(); }
+        /// <summary>At most maxRecords rows of the query's result, from the startRecord-th on.</summary>
+        public DataSet ExecuteDataSet(string sqlString, Dictionary<string, object> parameters, int startRecord, int maxRecords)
+        {
+            var dataSet = new DataSet();
+            using (NpgsqlCommand command = Command(sqlString, parameters, CommandType.Text))
+            using (var adapter = new NpgsqlDataAdapter(command))
+                adapter.Fill(dataSet, startRecord, maxRecords, "Table");
+            return dataSet;
+        }
+
+        private NpgsqlCommand Command(string sql, Dictionary<string, object> parameters, CommandType commandType)
+        {
+            NpgsqlCommand command = Command(sql, Enumerable.Empty<object>());
+            command.CommandType = commandType;
+            foreach (KeyValuePair<string, object> parameter in parameters ?? new Dictionary<string, object>())
+                command.Parameters.AddWithValue(parameter.Key, parameter.Value ?? DBNull.Value);
+            return command;
+        }
+
+        private static object Value(object value)
+        {
+            return value == DBNull.Value ? null : value;
+        }
     }
 }
