@@ -33,6 +33,8 @@ namespace Coop.Merchant.Service
             {
                 setup.Open();
                 Table.CreateAll(setup);
+                using (var command = new NpgsqlCommand(LogTables, setup))
+                    command.ExecuteNonQuery();
             }
             var host = new ServiceHost(typeof(MerchantService));
             // One session at a time: Mono's net.tcp listener drops a connection that it takes while an
@@ -73,12 +75,15 @@ namespace Coop.Merchant.Service
             Table table = Table.Of(typeof(T));
             string sql = "INSERT INTO " + table.Name + " (" + string.Join(", ", table.Columns.Select(column => Table.Quote(column.Name)))
                 + ") VALUES (" + Placeholders(table.Columns.Length) + ") RETURNING *";
+            T inserted;
             using (NpgsqlCommand command = Command(sql, table.Columns.Select(column => column.GetValue(record))))
             using (NpgsqlDataReader reader = command.ExecuteReader())
             {
                 reader.Read();
-                return table.Read<T>(reader);
+                inserted = table.Read<T>(reader);
             }
+            Log<T>(loggingInfo, "Insert", table.Key.GetValue(inserted));
+            return inserted;
         }
 
         private bool Update<T>(T record, ServiceLoggingInfo loggingInfo)
@@ -87,6 +92,7 @@ namespace Coop.Merchant.Service
             IEnumerable<string> assignments = table.Columns.Select((column, i) => Table.Quote(column.Name) + " = @p" + i);
             string sql = "UPDATE " + table.Name + " SET " + string.Join(", ", assignments) + " WHERE " + Table.Quote(table.Key.Name) + " = @p" + table.Columns.Length;
             IEnumerable<object> values = table.Columns.Concat(new[] { table.Key }).Select(column => column.GetValue(record));
+            Log<T>(loggingInfo, "Update", table.Key.GetValue(record));
             using (NpgsqlCommand command = Command(sql, values))
                 return command.ExecuteNonQuery() > 0;
         }
@@ -94,6 +100,7 @@ namespace Coop.Merchant.Service
         private void Delete<T>(int id, ServiceLoggingInfo loggingInfo)
         {
             Table table = Table.Of(typeof(T));
+            Log<T>(loggingInfo, "Delete", id);
             using (NpgsqlCommand command = Command("DELETE FROM " + table.Name + " WHERE " + Table.Quote(table.Key.Name) + " = @p0", new object[] { id }))
                 command.ExecuteNonQuery();
         }
@@ -123,20 +130,6 @@ namespace Coop.Merchant.Service
                 connection.Dispose();
             connection = null;
         }
-
-        public void UpdateLogTransaction(ServiceLoggingInfo loggingInfo) { throw new NotImplementedException(); }
-
-        public DataSet GetLogDataInfo(string LogTransaction_KeyValue, short LogTransaction_Model, short LogTransaction_State) { throw new NotImplementedException(); }
-
-        public long GetCurrLogTransactionID() { throw new NotImplementedException(); }
-
-        public void RollBack_LogTransaction(long LogTransaction_ID) { throw new NotImplementedException(); }
-
-        public void RollBack_LogAction(long LogAction_ID) { throw new NotImplementedException(); }
-
-        public void RollBack_LogRowDetail(long LogRowDetail_ID) { throw new NotImplementedException(); }
-
-        public void InitServiceLoggingInfo() { throw new NotImplementedException(); }
 
         /// <summary>The session's operations run in one database transaction until it is committed or rolled back.</summary>
         public void BeginTransaction()
