@@ -101,8 +101,7 @@ namespace Coop.Merchant.Service
         {
             Table table = Table.Of(typeof(T));
             Log<T>(loggingInfo, "Delete", id);
-            using (NpgsqlCommand command = Command("DELETE FROM " + table.Name + " WHERE " + Table.Quote(table.Key.Name) + " = @p0", new object[] { id }))
-                command.ExecuteNonQuery();
+            Execute("DELETE FROM " + table.Name + " WHERE " + Table.Quote(table.Key.Name) + " = @p0", id);
         }
 
         /// <summary>The first record equal to every parameter; null when there is none.</summary>
