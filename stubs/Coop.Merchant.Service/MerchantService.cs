@@ -5,8 +5,9 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.ServiceModel;
-using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 using Npgsql;
 using SuperMap.RealEstate.Data;
 using SuperMap.RealEstate.ServiceModel;
@@ -37,11 +38,28 @@ namespace Coop.Merchant.Service
                     command.ExecuteNonQuery();
             }
             var host = new ServiceHost(typeof(MerchantService));
-            // One session at a time: Mono's net.tcp listener drops a connection that it takes while an
-            // ended session's channel is still listed with a closed socket, and that client waits for ever.
-            host.Description.Behaviors.Add(new ServiceThrottlingBehavior { MaxConcurrentSessions = 1 });
             host.Open();
+            // Mono's net.tcp listener compares each new connection with every channel it has accepted, and
+            // one whose session has just ended is still listed with a closed socket: the comparison throws,
+            // and that client waits for ever. A list of accepted channels that stays empty leaves nothing to
+            // compare. Outside Mono the fields are not there and nothing changes.
+            foreach (ChannelDispatcherBase dispatcher in host.ChannelDispatchers)
+            {
+                object listener = dispatcher.Listener;
+                FieldInfo inner = listener.GetType().GetField("inner_listener", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (inner != null)
+                    listener = inner.GetValue(listener);
+                FieldInfo accepted = listener.GetType().GetField("accepted_channels", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (accepted != null)
+                    accepted.SetValue(listener, Activator.CreateInstance(typeof(NoChannels<>).MakeGenericType(accepted.FieldType.GetGenericArguments())));
+            }
             return host;
+        }
+
+        /// <summary>The listener's list of accepted channels, kept empty: see Open.</summary>
+        private class NoChannels<T> : SynchronizedCollection<T>
+        {
+            protected override void InsertItem(int index, T item) { }
         }
 
         private NpgsqlConnection Connection

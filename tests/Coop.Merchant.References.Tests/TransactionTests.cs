@@ -5,7 +5,7 @@ using Model = SuperMap.RealEstate.Coop.Merchant.Model;
 
 namespace Coop.Merchant.References.Tests
 {
-    // The service stand-in serves one session at a time: each check from a new client waits until the session under test has ended.
+    // The service stand-in serves many sessions at once: a check from a new client runs on its own session, outside the one under test.
     [Collection("Service")]
     public class TransactionTests
     {
@@ -65,6 +65,7 @@ namespace Coop.Merchant.References.Tests
                 outer.Delete();
                 inner.Delete();
                 Assert.False(outer.Exists() || inner.Exists());
+                Assert.True(new Bank { BANK_ID = first }.Exists());
                 if (commit)
                     transaction.Commit();
                 else
