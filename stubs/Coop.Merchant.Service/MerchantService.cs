@@ -191,6 +191,7 @@ namespace Coop.Merchant.Service
         /// <summary>Calls the stored procedure; the values of its Output and InputOutput parameters by name.</summary>
         public Dictionary<string, object> ExecuteProcedure(string sqlString, Dictionary<string, DataParameterKey> parameters)
         {
+            parameters = parameters ?? new Dictionary<string, DataParameterKey>();
             using (NpgsqlCommand command = Command(sqlString, parameters.ToDictionary(parameter => parameter.Key, parameter => parameter.Value.Value), CommandType.StoredProcedure))
             {
                 foreach (KeyValuePair<string, DataParameterKey> parameter in parameters)

@@ -55,6 +55,8 @@ namespace Coop.Merchant.References.Tests
             var client = new ServiceClient();
             client.ExecuteNonQuery("CREATE OR REPLACE PROCEDURE rename_bank(p_id integer, INOUT p_name text) LANGUAGE plpgsql AS $$"
                 + " BEGIN UPDATE bank SET bank_name = p_name WHERE bank_id = p_id; p_name := 'renamed ' || p_name; END $$", null);
+            client.ExecuteNonQuery("CREATE OR REPLACE PROCEDURE no_parameters() LANGUAGE plpgsql AS $$ BEGIN END $$", null);
+            Assert.Empty(client.ExecuteProcedure("no_parameters", null));
             int id = client.BANK_Insert(new Model.BANK { BANK_NAME = "Before" }, null).BANK_ID.Value;
             client.ExecuteNonQuery1("rename_bank", new Dictionary<string, object> { { "p_id", id }, { "p_name", "First" } }, CommandType.StoredProcedure);
             Assert.Equal("First", client.BANK_Search(new[] { new SearchParameter("BANK_ID", id) }, null).BANK_NAME);
