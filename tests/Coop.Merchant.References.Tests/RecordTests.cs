@@ -82,11 +82,12 @@ namespace Coop.Merchant.References.Tests
         {
             string code = Guid.NewGuid().ToString("N");
             var client = new ServiceClient();
-            Model.BANK bank = client.BANK_Insert(new Model.BANK { BANK_NAME = "Before", BANK_CODE = "old" }, null);
+            Model.BANK bank = client.BANK_Insert(new Model.BANK { BANK_NAME = "Before", BANK_CODE = "old", BANK_DESC = new string('d', 10000) }, null);
             bank.BANK_CODE = code;
             Assert.True(client.BANK_Update(bank, null));
             Model.BANK found = client.BANK_Search(new[] { new SearchParameter("BANK_CODE", code), new SearchParameter("BANK_NAME", "Before") }, null);
             Assert.Equal(bank.BANK_ID, found.BANK_ID);
+            Assert.Equal(bank.BANK_DESC, found.BANK_DESC);
             client.BANK_Delete(bank.BANK_ID.Value, null);
 
             Assert.False(client.BANK_Update(bank, null));
