@@ -458,7 +458,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
 		/// </summary>
 		public bool Exists()
 		{
-			return this.Exists((ValueType)(MERCHANTEVALUATION_ID.Value));
+			return this.Exists(MERCHANTEVALUATION_ID.Value);
 		}
 
 		/// <summary>
@@ -467,7 +467,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
 		/// </summary>
 		public override bool Select()
 		{
-			return base.Select((ValueType)(MERCHANTEVALUATION_ID.Value));
+			return base.Select(MERCHANTEVALUATION_ID.Value);
 		}
 		/// <summary>
 		///		删除编号为{MERCHANTEVALUATION_ID}的商户植物性质评分
@@ -475,7 +475,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
 		/// </summary>
 		public override void Delete()
 		{
-			Delete((ValueType)(MERCHANTEVALUATION_ID.Value));
+			Delete(MERCHANTEVALUATION_ID.Value);
 		}
 		#endregion
 		

@@ -349,7 +349,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
 		/// </summary>
 		public bool Exists()
 		{
-			return this.Exists((ValueType)(MERCHANTEVALUATIONINFO_ID.Value));
+			return this.Exists(MERCHANTEVALUATIONINFO_ID.Value);
 		}
 
 		/// <summary>
@@ -358,7 +358,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
 		/// </summary>
 		public override bool Select()
 		{
-			return base.Select((ValueType)(MERCHANTEVALUATIONINFO_ID.Value));
+			return base.Select(MERCHANTEVALUATIONINFO_ID.Value);
 		}
 		/// <summary>
 		///		删除编号为{MERCHANTEVALUATIONINFO_ID}的商户评分填写信息
@@ -366,7 +366,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
 		/// </summary>
 		public override void Delete()
 		{
-			Delete((ValueType)(MERCHANTEVALUATIONINFO_ID.Value));
+			Delete(MERCHANTEVALUATIONINFO_ID.Value);
 		}
 		#endregion
 		

@@ -563,7 +563,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
 		/// </summary>
 		public bool Exists()
 		{
-			return this.Exists((ValueType)(MERCHANTS_ID.Value));
+			return this.Exists(MERCHANTS_ID.Value);
 		}
 
 		/// <summary>
@@ -572,7 +572,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
 		/// </summary>
 		public override bool Select()
 		{
-			return base.Select((ValueType)(MERCHANTS_ID.Value));
+			return base.Select(MERCHANTS_ID.Value);
 		}
 		/// <summary>
 		///		删除编号为{MERCHANTS_ID}的商户信息
@@ -580,7 +580,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
 		/// </summary>
 		public override void Delete()
 		{
-			Delete((ValueType)(MERCHANTS_ID.Value));
+			Delete(MERCHANTS_ID.Value);
 		}
 		#endregion
 		

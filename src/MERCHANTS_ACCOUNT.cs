@@ -274,7 +274,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
 		/// </summary>
 		public bool Exists()
 		{
-			return this.Exists((ValueType)(MERCHANTS_ACCOUNT_ID.Value));
+			return this.Exists(MERCHANTS_ACCOUNT_ID.Value);
 		}
 
 		/// <summary>
@@ -283,7 +283,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
 		/// </summary>
 		public override bool Select()
 		{
-			return base.Select((ValueType)(MERCHANTS_ACCOUNT_ID.Value));
+			return base.Select(MERCHANTS_ACCOUNT_ID.Value);
 		}
 		/// <summary>
 		///		删除编号为{MERCHANTS_ACCOUNT_ID}的商户信息资金核算
@@ -291,7 +291,7 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
 		/// </summary>
 		public override void Delete()
 		{
-			Delete((ValueType)(MERCHANTS_ACCOUNT_ID.Value));
+			Delete(MERCHANTS_ACCOUNT_ID.Value);
 		}
 		#endregion
 		
