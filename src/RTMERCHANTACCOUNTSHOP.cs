@@ -62,10 +62,10 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
         /// <returns>返回一个服务客户端</returns>
         protected override ServiceClient CreateServerClientWithCertficate() 
         { 
-        	ServiceClient p = new ServiceClient();
-			p.ClientCredentials.ClientCertificate.Certificate = NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
-			p.Endpoint.Address = NetworkDeployed.NetworkDeployedHelper.GetEndPointAddress_Service(p.Endpoint);
-            return p; 
+        	ServiceClient client = new ServiceClient();
+			client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
+			client.Endpoint.Address = NetworkDeployed.NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
+            return client; 
         }
         #endregion
            

@@ -58,10 +58,10 @@ namespace SuperMap.RealEstate.Coop.Merchant.References
         /// <returns>远程连接对象</returns>
         protected override ServiceClient CreateServerClientWithCertficate()
         {
-            var endPoint = new ServiceClient();
-            endPoint.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();
-            endPoint.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service(endPoint.Endpoint);
-            return endPoint;
+            var client = new ServiceClient();
+            client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();
+            client.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
+            return client;
         }
 
         /// <summary>
